@@ -4,7 +4,7 @@ namespace WpfApplication7
 {
     public class StudentService
     {
-        private static List<WpfApplication7.Student> studentList;
+        private static List<Student> studentList;
 
         // 静态构造函数，只会被调用一次，用来初始化studentList变量
         static StudentService()
